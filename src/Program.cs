@@ -1,0 +1,10 @@
+namespace GBPubLoad {
+    using System;
+    using System.Windows.Forms;
+    public static class Program {
+        [STAThread]
+        public static void Main() {
+            Application.Run(new Form1());
+        }
+    }
+}
