@@ -7,7 +7,6 @@ namespace GBPubLoad {
     using System.Drawing;
     using System.Windows.Forms;
     public class Form1 : Form {
-        // Methods
         public Form1() {
             // Stays false if InitializeComponent throws, so the finally block disposes the
             // half-built form.
@@ -57,7 +56,6 @@ namespace GBPubLoad {
             }
         }
 
-        // Fields
         private Container components;
     }
 }
